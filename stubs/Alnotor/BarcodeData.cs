@@ -1,0 +1,10 @@
+// Заглушка платформы Alnotor: данные считанного штрихкода.
+namespace Alnotor.Barcoding
+{
+    /// <summary>
+    /// Данные штрихкода
+    /// </summary>
+    public class BarcodeData
+    {
+    }
+}
