@@ -104,6 +104,7 @@ namespace Alnotor.Connectivity.SetRetailConnector
         /// </summary>
         public override void Deinitialize()
         {
+            _initialized = false;
         }
 
         /// <summary>
