@@ -25,16 +25,16 @@ namespace Alnotor.Connectivity.SetRetailConnector
             {
                 var warning = JsonConvert.DeserializeObject<ErrorMessage>(messageBody);
                 // A body like {"errorCode":"E1","description":"not found"} becomes "E1 - not
-                // found"; missing fields leave just the dash and the other part.
-                if (warning != null) return String.Concat(warning.ErrorCode, " - ", warning.Description);
+                // found"; a missing field leaves just the dash and the other part.
+                if (warning != null && (!String.IsNullOrEmpty(warning.ErrorCode) || !String.IsNullOrEmpty(warning.Description))) return String.Concat(warning.ErrorCode, " - ", warning.Description);
             }
             catch (Exception)
             {
                 /* Если не смогли разобрать, то ок, у нас открытый API, возвращаем что есть */
             }
 
-            // Reached when the JSON parses to null or fails to parse, so the caller still sees the
-            // server text.
+            // Reached when the JSON parses to null, has neither field or fails to parse, so the
+            // caller still sees the server text.
             return messageBody;
         }
     }

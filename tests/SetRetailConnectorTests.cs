@@ -82,6 +82,13 @@ namespace Alnotor.Connectivity.SetRetailConnector.Tests
             return new object[] { args };
         }
 
+        /// <summary>
+        /// Сервис JSON создается один раз на процесс из первых верных настроек: сбрасываем его, чтобы настройки прочитались снова
+        /// </summary>
+        private static void ResetJsonService() =>
+            typeof(SetRetailConnector).Assembly.GetType("Alnotor.Connectivity.SetRetailConnector.WebServices.SetRetailJsonService")
+                .GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
         [Fact]
         public void Initialize_ConnectsAndBecomesCurrent()
         {
@@ -95,9 +102,7 @@ namespace Alnotor.Connectivity.SetRetailConnector.Tests
         [InlineData("http://127.0.0.1", 8080, 0)]
         public void Initialize_WithInvalidSettings_StaysNotInitialized(string url, int port, int timeout)
         {
-            // Сервис JSON создается один раз на процесс из первых верных настроек: сбрасываем его, чтобы проверки настроек выполнились
-            typeof(SetRetailConnector).Assembly.GetType("Alnotor.Connectivity.SetRetailConnector.WebServices.SetRetailJsonService")
-                .GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            ResetJsonService();
             var connector = new SetRetailConnector { Url = url, Port = port, RequestTimeout = timeout };
 
             connector.Initialize();
@@ -215,6 +220,43 @@ namespace Alnotor.Connectivity.SetRetailConnector.Tests
             var wrongArgs = (InvokeResult)Invoke(connector, Method, notOneInvokeArgs);
             Assert.False(wrongArgs.Result);
             Assert.False(string.IsNullOrEmpty((string)wrongArgs.GetArg("ErrorMessage")));
+        }
+
+        [Fact]
+        public void InvokeMethod_WhenErrorBodyHasOtherFields_ReturnsServerText()
+        {
+            const string body = "{\"status\":500,\"message\":\"Сервис недоступен\"}";
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                HttpListenerContext context = listener.GetContext();
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
+                context.Response.StatusCode = 500;
+                context.Response.OutputStream.Write(data, 0, data.Length);
+                context.Response.Close();
+            });
+            ResetJsonService();
+            try
+            {
+                var connector = new SetRetailConnector { Url = "http://127.0.0.1", Port = port, RequestTimeout = 10000 };
+                connector.Initialize();
+
+                var result = (InvokeResult)Invoke(connector, Method, Args("4601000000015", "AA:BB:CC:DD:EE:FF"));
+
+                Assert.False(result.Result);
+                Assert.Equal(body, result.GetArg("ErrorMessage"));
+            }
+            finally
+            {
+                listener.Close();
+                ResetJsonService();
+            }
         }
 
         [Fact]

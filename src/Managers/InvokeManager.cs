@@ -139,9 +139,7 @@ namespace Alnotor.Connectivity.SetRetailConnector.Managers
                 }
             }
 
-            // The header line is always appended, so this length is never zero and the "none
-            // registered" branch cannot be reached.
-            if (sb.Length > 0)
+            if (_methods.Count > 0)
             {
                 LogHelper.WriteInformation(sb.ToString());
             }
