@@ -20,12 +20,21 @@ namespace Alnotor.Connectivity.SetRetailConnector.Tests
 
         public ServerFixture()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Port = FreePort();
             _server = new CatalogueServer(Port, Path.Combine(AppContext.BaseDirectory, "catalogue.json"), "kiosk", "p@ss");
             _server.Start();
+        }
+
+        /// <summary>
+        /// Свободный порт 127.0.0.1
+        /// </summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public void Dispose() => _server.Dispose();
@@ -226,10 +235,7 @@ namespace Alnotor.Connectivity.SetRetailConnector.Tests
         public void InvokeMethod_WhenErrorBodyHasOtherFields_ReturnsServerText()
         {
             const string body = "{\"status\":500,\"message\":\"Сервис недоступен\"}";
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = ServerFixture.FreePort();
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
