@@ -23,10 +23,10 @@ namespace Alnotor.Connectivity.SetRetailConnector
             // the raw body is returned instead of throwing.
             try
             {
-                var warning = JsonConvert.DeserializeObject<ErrorMessage>(messageBody);
+                var error = JsonConvert.DeserializeObject<ErrorMessage>(messageBody);
                 // A body like {"errorCode":"E1","description":"not found"} becomes "E1 - not
                 // found"; a missing field leaves just the dash and the other part.
-                if (warning != null && (!String.IsNullOrEmpty(warning.ErrorCode) || !String.IsNullOrEmpty(warning.Description))) return String.Concat(warning.ErrorCode, " - ", warning.Description);
+                if (error != null && (!String.IsNullOrEmpty(error.ErrorCode) || !String.IsNullOrEmpty(error.Description))) return String.Concat(error.ErrorCode, " - ", error.Description);
             }
             catch (Exception)
             {

@@ -148,11 +148,11 @@ namespace Alnotor.Connectivity.SetRetailConnector.WebServices
                 // below.
                 if (webResponse.StatusCode == HttpStatusCode.OK || webResponse.StatusCode == HttpStatusCode.Created)
                 {
-                    String stream = ReadStreamFromResponse(webResponse);
+                    String responseText = ReadStreamFromResponse(webResponse);
                     // Empty bodies are not logged but are still passed to deserialization.
-                    if(!String.IsNullOrEmpty(stream))
-                        LogHelper.WriteInformation(stream);
-                    return SerializationHelper.DeserializeJson<T>(stream);
+                    if(!String.IsNullOrEmpty(responseText))
+                        LogHelper.WriteInformation(responseText);
+                    return SerializationHelper.DeserializeJson<T>(responseText);
                 }
                 else
                     throw new WebException(String.Format("Запрос не выполнен. Код ответа сервера - {0}", webResponse.StatusCode));
